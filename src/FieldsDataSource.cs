@@ -1,0 +1,16 @@
+using System;
+using System.Linq.Expressions;
+
+
+namespace DAL.Common {
+    public class FieldsDataSource{
+        public int FieldDataSourceCode { get; set; }
+        public string FieldName { get; set; }
+        public string DescriptionAr { get; set; }
+        public string DescriptionEn { get; set; }
+        public int FieldDataType { get; set; }
+        public string Area { get; set; }
+        public string Controller { get; set; }
+        public string Action { get; set; }
+    }
+}

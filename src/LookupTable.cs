@@ -1,0 +1,14 @@
+using System.Linq.Expressions;
+
+
+namespace DAL.Common {
+    public class LookupTable{
+        public int LookupTableId { get; set; }
+        public string TableName { get; set; }
+        public string ControllerName { get; set; }
+        public string ActionName { get; set; }
+        public string DataValueField { get; set; }
+        public string DataTextFieldEn { get; set; }
+        public string DataTextFieldAr { get; set; }
+    }
+}

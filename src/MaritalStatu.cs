@@ -1,0 +1,17 @@
+using System;
+using System.Linq.Expressions;
+
+
+namespace DAL.Common {
+    public class MaritalStatu{
+        public byte MaritalCode { get; set; }
+        public string Name { get; set; }
+        public string Arabic_Name { get; set; }
+        public int CreatedBy { get; set; }
+        public System.DateTime CreationDate { get; set; }
+        public Nullable<int> ModifiedBy { get; set; }
+        public Nullable<System.DateTime> ModificationDate { get; set; }
+        public string Serial { get; set; }
+        public Nullable<bool> Closed { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Linq.Expressions;
+
+
+namespace DAL.Common {
+    public class MobileDevice{
+        public int MobileDeviceCode { get; set; }
+        public int SecurityUserCode { get; set; }
+        public string DeviceId { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace DAL.Common
+{
+    public class News
+    {
+        public int NewsCode { get; set; }
+        public string Name { get; set; }
+        public string Arabic_Name { get; set; }
+        public bool IsActive { get; set; }
+        public int CreatedBy { get; set; }
+        public System.DateTime CreationDate { get; set; }
+        public string CreationDateHijri { get; set; }
+        public Nullable<int> ModifiedBy { get; set; }
+        public Nullable<System.DateTime> ModificationDate { get; set; }
+        public string ModificationDateHijri { get; set; }
+    }
+}

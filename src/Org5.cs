@@ -1,0 +1,16 @@
+using System;
+
+namespace DAL.Common
+{
+    public class Org5
+    {
+        public string Org5Code { get; set; }
+        public string Name { get; set; }
+        public string Arabic_Name { get; set; }
+        public string FatherCode { get; set; }
+        public Nullable<bool> Closed { get; set; }
+        public Nullable<int> Org5GroupCode { get; set; }
+        public Nullable<System.DateTime> MDT { get; set; }
+        public Nullable<int> ManagerCode { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace DAL.Common
+{
+    public class Org8
+    {
+        public string Org8Code { get; set; }
+        public string Name { get; set; }
+        public string Arabic_Name { get; set; }
+        public string FatherCode { get; set; }
+        public Nullable<bool> Closed { get; set; }
+        public Nullable<int> Org8GroupCode { get; set; }
+        public Nullable<System.DateTime> MDT { get; set; }
+        public Nullable<int> ManagerCode { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace DAL.Common
+{
+    public class Religion
+    {
+        public byte ReligionCode { get; set; }
+        public string Name { get; set; }
+        public string Arabic_Name { get; set; }
+        public Nullable<System.DateTime> MDT { get; set; }
+        public int CreatedBy { get; set; }
+        public System.DateTime CreationDate { get; set; }
+        public Nullable<int> ModifiedBy { get; set; }
+        public Nullable<System.DateTime> ModificationDate { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace DAL.Common
+{
+    public class ReportSortTable
+    {
+        public int ReportSortTableCode { get; set; }
+        public string Name { get; set; }
+        public string Arabic_Name { get; set; }
+        public string TableName { get; set; }
+        public string ColumnNameEn { get; set; }
+        public string ColumnNameAr { get; set; }
+    }
+}
