@@ -7,6 +7,7 @@ namespace DAL.Common.Example
     public static class Program
     {
         private const string ConnectionString = "Data Source=localhost;Initial Catalog=HR;Integrated Security=True";
+        private const byte LocationCode = 1;
 
         public static void Main()
         {
@@ -15,7 +16,7 @@ namespace DAL.Common.Example
                 db.Database.CreateIfNotExists();
             }
 
-            int countryCode, locationCode = 1;
+            int countryCode;
             // Add: keys come back from the store, related rows are added with their principal.
             using (var db = new CommonEntities(ConnectionString))
             {
@@ -23,7 +24,7 @@ namespace DAL.Common.Example
                 country.Cities.Add(new City { Name = "Cairo" });
                 country.Cities.Add(new City { Name = "Alexandria" });
                 db.Countries.Add(country);
-                db.Locations.Add(new Location { LocationCode = (byte)locationCode, Name = "Head office" });
+                db.Locations.Add(new Location { LocationCode = LocationCode, Name = "Head office" });
                 var group = new SecurityGroup { Name = "Administrators" };
                 group.SecurityUsers.Add(new SecurityUser { UserName = "admin", Name = "Administrator" });
                 db.SecurityGroups.Add(group);
@@ -32,8 +33,8 @@ namespace DAL.Common.Example
                 Console.WriteLine("Added country {0} with cities {1}; group {2} with user {3}", country.CountryCode,
                     string.Join(", ", country.Cities.Select(c => c.CityCode)), group.SecurityGroupCode, group.SecurityUsers.Single().SecurityUserCode);
 
-                db.Employees.Add(new Employee { Name = "Hoda", LocationCode = (byte)locationCode });
-                db.Employees.Add(new Employee { Name = "Karim", LocationCode = (byte)locationCode });
+                db.Employees.Add(new Employee { Name = "Hoda", LocationCode = LocationCode });
+                db.Employees.Add(new Employee { Name = "Karim", LocationCode = LocationCode });
                 db.SaveChanges();
             }
 
@@ -46,7 +47,7 @@ namespace DAL.Common.Example
                 Console.WriteLine("{0} with Include: {1}", country.Name, string.Join(", ", country.Cities.OrderBy(c => c.Name).Select(c => c.Name)));
 
                 // And no automatic change detection: a change is saved once its entry is marked.
-                var location = db.Locations.Find((byte)locationCode);
+                var location = db.Locations.Find(LocationCode);
                 location.Name = "Main office";
                 db.Entry(location).State = EntityState.Modified;
                 db.SaveChanges();
@@ -55,7 +56,7 @@ namespace DAL.Common.Example
             // From the configured entry: lazy loading and change detection are on.
             using (var db = new CommonEntities())
             {
-                var location = db.Locations.Find((byte)locationCode);
+                var location = db.Locations.Find(LocationCode);
                 Console.WriteLine("{0} employs {1}", location.Name, string.Join(", ", location.Employees.OrderBy(e => e.Name).Select(e => e.Name)));
                 var group = db.SecurityGroups.First(g => g.Name == "Administrators");
                 Console.WriteLine("{0} has users {1}", group.Name, string.Join(", ", group.SecurityUsers.Select(u => u.UserName)));

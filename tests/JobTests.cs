@@ -205,7 +205,10 @@ namespace DAL.Common.Tests
             {
                 new ConnectionStringSettings("CommonEntities", "Data Source=localhost;Initial Catalog=Guard;Integrated Security=True", "System.Data.SqlClient"),
             };
+            // EF's own way to give a context other configured entries; obsolete only in favour of a whole Configuration.
+#pragma warning disable CS0618
             using (var db = (CommonEntities)new DbContextInfo(typeof(CommonEntities), entries).CreateInstance())
+#pragma warning restore CS0618
             {
                 Assert.Throws<UnintentionalCodeFirstException>(() => db.Countries.ToList());
             }

@@ -54,12 +54,7 @@ namespace SqlServerStandIn
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
             var sqlServerCommand = SqlProviderServices.Instance.CreateCommandDefinition(providerManifest, commandTree).CreateCommand();
-            var prototype = new SqliteCommand(ToSqlite(sqlServerCommand.CommandText));
-            foreach (DbParameter parameter in sqlServerCommand.Parameters)
-            {
-                prototype.Parameters.Add(new SqliteParameter(parameter.ParameterName, parameter.Value));
-            }
-            return new StandInCommandDefinition(prototype);
+            return new StandInCommandDefinition(Copy(ToSqlite(sqlServerCommand.CommandText), sqlServerCommand.Parameters));
         }
 
         protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
@@ -120,18 +115,25 @@ namespace SqlServerStandIn
                 if (m.Value[0] == '[') return "";
                 return m.Value[0] == '@' ? "changes()" : "last_insert_rowid()";
             });
-            sql = Regex.Replace(sql, @"^(INSERT|DELETE) (?!INTO |FROM )", m => m.Value + (m.Groups[1].Value == "INSERT" ? "INTO " : "FROM "));
+            sql = Regex.Replace(sql, "^INSERT (?!INTO )", "INSERT INTO ");
+            sql = Regex.Replace(sql, "^DELETE (?!FROM )", "DELETE FROM ");
             if (!sql.StartsWith("SELECT", StringComparison.Ordinal))
             {
                 // EF sends a data change and the SELECT that reads back its generated values as one text.
                 sql = Regex.Replace(sql, @"\n(?=SELECT )", ";\n");
             }
-            for (var top = Top.Match(sql); top.Success; top = Top.Match(sql, top.Index + 1))
+            var top = Top.Match(sql);
+            while (top.Success)
             {
-                if (top.Groups["literal"].Success) continue;
+                if (top.Groups["literal"].Success)
+                {
+                    top = top.NextMatch();
+                    continue;
+                }
                 var end = EndOfSelect(sql, top.Index);
                 sql = sql.Substring(0, top.Index) + sql.Substring(top.Index + top.Length, end - top.Index - top.Length)
                     + " LIMIT " + top.Groups["count"].Value + sql.Substring(end);
+                top = Top.Match(sql, top.Index);
             }
             return sql;
         }
@@ -161,22 +163,22 @@ namespace SqlServerStandIn
             return sql.TrimEnd().Length;
         }
 
+        private static SqliteCommand Copy(string sql, DbParameterCollection parameters)
+        {
+            var command = new SqliteCommand(sql);
+            foreach (DbParameter parameter in parameters)
+            {
+                command.Parameters.Add(new SqliteParameter(parameter.ParameterName, parameter.Value));
+            }
+            return command;
+        }
+
         /// <summary>Hands EF a fresh copy of the rewritten command, with its parameters, for each execution.</summary>
         private sealed class StandInCommandDefinition : DbCommandDefinition
         {
             public StandInCommandDefinition(SqliteCommand prototype)
-                : base(prototype, Clone)
+                : base(prototype, p => Copy(p.CommandText, p.Parameters))
             {
-            }
-
-            private static DbCommand Clone(DbCommand prototype)
-            {
-                var command = new SqliteCommand(prototype.CommandText);
-                foreach (SqliteParameter parameter in prototype.Parameters)
-                {
-                    command.Parameters.Add(new SqliteParameter(parameter.ParameterName, parameter.Value));
-                }
-                return command;
             }
         }
     }
