@@ -17,6 +17,12 @@ namespace DAL.Common.Model
 {
     public static class Program
     {
+        private static readonly XNamespace Edmx = "http://schemas.microsoft.com/ado/2009/11/edmx";
+        private static readonly XNamespace Csdl = "http://schemas.microsoft.com/ado/2009/11/edm";
+        private static readonly XNamespace Ssdl = "http://schemas.microsoft.com/ado/2009/11/edm/ssdl";
+        private static readonly XNamespace Msl = "http://schemas.microsoft.com/ado/2009/11/mapping/cs";
+        private static readonly XNamespace CustomAnnotation = "http://schemas.microsoft.com/ado/2013/11/edm/customannotation";
+
         public static void Main(string[] args)
         {
             var builder = new DbModelBuilder();
@@ -37,9 +43,8 @@ namespace DAL.Common.Model
             {
                 EdmxWriter.WriteEdmx(builder.Build(new DbProviderInfo("System.Data.SqlClient", "2012")), writer);
             }
-            XNamespace custom = "http://schemas.microsoft.com/ado/2013/11/edm/customannotation";
             // Left in, these name the classes of this tool and EF would load none from DAL.Common.
-            edmx.Descendants().Attributes().Where(a => a.Name.Namespace == custom || a.Value == custom.NamespaceName).Remove();
+            edmx.Descendants().Attributes().Where(a => a.Name.Namespace == CustomAnnotation || a.Value == CustomAnnotation.NamespaceName).Remove();
             var conceptual = edmx.Descendants(Edmx + "ConceptualModels").Single().Elements().Single();
             var store = edmx.Descendants(Edmx + "StorageModels").Single().Elements().Single();
             var mapping = edmx.Descendants(Edmx + "Mappings").Single().Elements().Single();
@@ -53,11 +58,6 @@ namespace DAL.Common.Model
             store.Save(Path.Combine(args[0], "DAL.Common.ssdl"));
             mapping.Save(Path.Combine(args[0], "DAL.Common.msl"));
         }
-
-        private static readonly XNamespace Edmx = "http://schemas.microsoft.com/ado/2009/11/edmx";
-        private static readonly XNamespace Csdl = "http://schemas.microsoft.com/ado/2009/11/edm";
-        private static readonly XNamespace Ssdl = "http://schemas.microsoft.com/ado/2009/11/edm/ssdl";
-        private static readonly XNamespace Msl = "http://schemas.microsoft.com/ado/2009/11/mapping/cs";
 
         /// <summary>
         /// DbModelBuilder maps an association that has no foreign key property to a column it
