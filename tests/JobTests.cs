@@ -17,6 +17,7 @@ namespace DAL.Common.Tests
             {
                 Assert.False(db.Configuration.LazyLoadingEnabled);
                 Assert.False(db.Configuration.AutoDetectChangesEnabled);
+                Assert.False(db.Database.CreateIfNotExists());
                 Assert.Empty(db.Countries.ToList());
             }
         }
