@@ -106,7 +106,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>Rewrites SQL Server's statements into SQLite's, leaving literals' text alone.</summary>
-        internal static string ToSqlite(string sql)
+        private static string ToSqlite(string sql)
         {
             sql = Tokens.Replace(sql, m =>
             {
