@@ -16,7 +16,7 @@ namespace DAL.Common
     public partial class CommonEntities : DbContext
     {
         public CommonEntities(string connectionString)
-            : base(string.Format("metadata=res://DAL.Common;provider=System.Data.SqlClient;provider connection string='{0}'", connectionString))
+            : base(string.Format("metadata=res://DAL.Common;provider=System.Data.SqlClient;provider connection string='{0}'", connectionString.Replace("'", "''")))
         {
             // Related rows are not fetched on first access of a navigation property, so code using
             // this constructor must load them with Include or an explicit load. Without that,

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Configuration;
 using System.Data.Entity;
+using System.Data.Entity.Core;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using Xunit;
@@ -18,6 +19,23 @@ namespace DAL.Common.Tests
                 Assert.False(db.Configuration.LazyLoadingEnabled);
                 Assert.False(db.Configuration.AutoDetectChangesEnabled);
                 Assert.False(db.Database.CreateIfNotExists());
+                Assert.Empty(db.Countries.ToList());
+            }
+
+            // A value in quotes, as SqlConnectionStringBuilder writes a password with an apostrophe.
+            var quoted = Databases.Fresh("OpenQuoted") + ";User ID=hr;Password=\"it's\"";
+            using (var db = new CommonEntities(quoted))
+            {
+                Assert.Equal(quoted, db.Database.Connection.ConnectionString);
+                Assert.Empty(db.Countries.ToList());
+            }
+
+            // A query on a database not yet created fails and leaves it to be created.
+            using (var db = new CommonEntities("Data Source=localhost;Initial Catalog=OpenUnmade;Integrated Security=True"))
+            {
+                db.Database.Delete();
+                Assert.Throws<EntityException>(() => db.Countries.ToList());
+                Assert.True(db.Database.CreateIfNotExists());
                 Assert.Empty(db.Countries.ToList());
             }
         }

@@ -24,6 +24,8 @@ namespace SqlServerStandIn
                     DataSource = new SqlConnectionStringBuilder(value).InitialCatalog + ".db",
                     // Unpooled, so that a deleted database leaves no file open.
                     Pooling = false,
+                    // Opening does not create the database, as on a server; DbCreateDatabase does.
+                    Mode = SqliteOpenMode.ReadWrite,
                 }.ConnectionString;
             }
         }

@@ -82,6 +82,7 @@ namespace SqlServerStandIn
                 }
                 script.AppendFormat("CREATE TABLE [{0}] ({1});\n", set.Table ?? set.Name, string.Join(", ", columns));
             }
+            new FileStream(((SqliteConnection)connection).DataSource, FileMode.CreateNew).Dispose();
             connection.Open();
             try
             {
