@@ -1,5 +1,3 @@
-using System.Linq.Expressions;
-
 
 namespace DAL.Common {
     public class EventEmployee{

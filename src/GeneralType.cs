@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq.Expressions;
-
 
 namespace DAL.Common {
     public class GeneralType{

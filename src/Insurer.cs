@@ -1,6 +1,4 @@
 using System;
-using System.Linq.Expressions;
-
 
 namespace DAL.Common {
     public class Insurer{

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Linq.Expressions;
-
 
 namespace DAL.Common {
     public class MobileNotificationType{
