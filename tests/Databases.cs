@@ -1,6 +1,11 @@
 using System.Data.Entity;
 using System.Linq;
 using System.Reflection;
+using Xunit;
+
+// DbContextInfo sets EF's configuration for the whole process while it creates a context, so the
+// test classes, which share that configuration, run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DAL.Common.Tests
 {
