@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DAL.Common.Tests
 {
-    /// <summary>The rules of the embedded model that the jobs rest on.</summary>
+    /// <summary>The rules of the embedded model that CommonEntities rests on.</summary>
     public class ModelTests
     {
         [Fact]

@@ -59,7 +59,7 @@ namespace SqlServerStandIn
 
         protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
         {
-            return File.Exists(((SqliteConnection)connection).DataSource);
+            return File.Exists(connection.DataSource);
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace SqlServerStandIn
                 }
                 script.AppendFormat("CREATE TABLE [{0}] ({1});\n", set.Table ?? set.Name, string.Join(", ", columns));
             }
-            new FileStream(((SqliteConnection)connection).DataSource, FileMode.CreateNew).Dispose();
+            new FileStream(connection.DataSource, FileMode.CreateNew).Dispose();
             connection.Open();
             try
             {
@@ -103,7 +103,7 @@ namespace SqlServerStandIn
 
         protected override void DbDeleteDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
         {
-            File.Delete(((SqliteConnection)connection).DataSource);
+            File.Delete(connection.DataSource);
         }
 
         /// <summary>Rewrites SQL Server's statements into SQLite's, leaving literals' text alone.</summary>

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace DAL.Common.Tests
 {
-    /// <summary>One test for each job a caller does through CommonEntities, on the SQL Server stand-in.</summary>
-    public class JobTests
+    /// <summary>What a caller does through CommonEntities: open, query, add, change, remove and follow relationships, on the SQL Server stand-in.</summary>
+    public class CommonEntitiesTests
     {
         [Fact]
         public void OpensWithPlainConnectionStringWithoutLazyLoadingOrChangeDetection()
